@@ -1,0 +1,9 @@
+namespace Entity
+{
+    public class MyNounCate
+    {
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+    }
+}
